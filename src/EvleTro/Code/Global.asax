@@ -1,0 +1,1 @@
+<%@ Application Inherits="Selsaza.KidsHub.Web.MvcApplication" %>
